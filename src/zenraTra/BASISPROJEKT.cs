@@ -34,8 +34,8 @@ namespace zenraTra {
 
 			BGlobals.FormPanel.Paint	+= new PaintEventHandler(FormPanel_Paint);
 			BGlobals.FormPanel.Resize	+= new EventHandler(FormPanel_Resize);
-			BGlobals.VSProps.Scroll		+= new ScrollEventHandler(VSProps_Scroll);
-			BGlobals.HSProps.Scroll		+= new ScrollEventHandler(HSProps_Scroll);
+			BGlobals.VSProps.Scroll		+= new ScrollEventHandler(Rollbalken_Scroll);
+			BGlobals.HSProps.Scroll		+= new ScrollEventHandler(Rollbalken_Scroll);
 
 			// Grundeinträge Hilfe und Info; Eintrag [0] des Hauptmenüs geht im Theater auf
 			BGlobals.BasisHauptMenue	= new MainMenu();
@@ -96,20 +96,14 @@ namespace zenraTra {
 		}
 
 		// Der Rollbalken übernimmt nach dem Ereignis e.NewValue, daher den von BASIS_PROCS gesetzten Wert zurückgeben
-		private void VSProps_Scroll(object sender, ScrollEventArgs e)
+		private void Rollbalken_Scroll(object sender, ScrollEventArgs e)
 		{
 			bool Aktualisieren;
-			BProcs.VertRollbalken(e, out Aktualisieren);
-			e.NewValue = BGlobals.VSProps.Value;
-			if (Aktualisieren)
-				BGlobals.FormPanel.Invalidate();
-		}
-
-		private void HSProps_Scroll(object sender, ScrollEventArgs e)
-		{
-			bool Aktualisieren;
-			BProcs.HorzRollbalken(e, out Aktualisieren);
-			e.NewValue = BGlobals.HSProps.Value;
+			if (sender == BGlobals.VSProps)
+				BProcs.VertRollbalken(e, out Aktualisieren);
+			else
+				BProcs.HorzRollbalken(e, out Aktualisieren);
+			e.NewValue = ((ScrollBar)sender).Value;
 			if (Aktualisieren)
 				BGlobals.FormPanel.Invalidate();
 		}

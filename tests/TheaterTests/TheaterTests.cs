@@ -31,6 +31,15 @@ namespace TheaterTests
 			return (PERPETUUM_MOBILE)theater.MdiChildren[theater.MdiChildren.Length - 1];
 		}
 
+		// Ein Fenster kleiner als die Bitmap: beide Rollbalken sichtbar
+		static PERPETUUM_MOBILE Kleines_PPM(ALMEZO_THEATER theater)
+		{
+			PERPETUUM_MOBILE ppm = Neues_PPM(theater);
+			ppm.ClientSize = new Size(300, 200);
+			Application.DoEvents();
+			return ppm;
+		}
+
 		[Fact]
 		public void Start_zeigt_Titel_Menue_und_Status()
 		{
@@ -123,11 +132,8 @@ namespace TheaterTests
 		public void Rollbalken_folgen_der_Fenstergroesse()
 		{
 			ALMEZO_THEATER theater = Starten();
-			PERPETUUM_MOBILE ppm = Neues_PPM(theater);
+			PERPETUUM_MOBILE ppm = Kleines_PPM(theater);
 			BASIS_GLOBALS bG = ppm.BGlobals;
-
-			ppm.ClientSize = new Size(300, 200);
-			Application.DoEvents();
 			Assert.Equal(bG.FormPanel.ClientSize, bG.GDIPlusClientSize);
 			Assert.True(bG.VSProps.Visible && bG.HSProps.Visible);
 			Assert.Equal(500 - bG.FormPanel.ClientSize.Height, bG.VSProps.Maximum);
@@ -145,10 +151,8 @@ namespace TheaterTests
 		public void Rollregeln_begrenzen_auf_den_Ueberhang()
 		{
 			ALMEZO_THEATER theater = Starten();
-			PERPETUUM_MOBILE ppm = Neues_PPM(theater);
+			PERPETUUM_MOBILE ppm = Kleines_PPM(theater);
 			BASIS_GLOBALS bG = ppm.BGlobals;
-			ppm.ClientSize = new Size(300, 200);
-			Application.DoEvents();
 			int hoehe = bG.GDIPlusClientSize.Height, breite = bG.GDIPlusClientSize.Width;
 			int vMax = bG.VSProps.Maximum, hMax = bG.HSProps.Maximum;
 			bool aktualisieren = false;
