@@ -76,8 +76,8 @@ namespace zenraTra {
 		{
 			Aktualisieren = false;
 
-			int newValue = BGlobals.VSProps.Value;
-			int sav_Vert = newValue;
+			int oldValue = BGlobals.VSProps.Value;
+			int sav_Vert = oldValue;
 			switch(sea.Type) {					
 				case ScrollEventType.SmallDecrement:			// Einen Schritt nach oben gesetzt
 					sav_Vert--;
@@ -115,7 +115,7 @@ namespace zenraTra {
 			if (sav_Vert > BGlobals.VSProps.Maximum) sav_Vert = BGlobals.VSProps.Maximum;
 
 			// nur wenn Differenz im Vert.-Rollbalken besteht Verwaltung ausführen
-			if (sav_Vert != newValue) {
+			if (sav_Vert != oldValue) {
 				BGlobals.VSProps.Value	=	sav_Vert;			// Aktualisierung ausführen 
 				Aktualisieren			=	true;
 			}
@@ -128,8 +128,8 @@ namespace zenraTra {
 		{
 			Aktualisieren = false;
 
-			int newValue = BGlobals.HSProps.Value;
-			int sav_Horz = newValue;
+			int oldValue = BGlobals.HSProps.Value;
+			int sav_Horz = oldValue;
 			switch(sea.Type) {					
 				case ScrollEventType.SmallDecrement:
 					sav_Horz--;
@@ -163,7 +163,7 @@ namespace zenraTra {
 			if (sav_Horz > BGlobals.HSProps.Maximum) sav_Horz = BGlobals.HSProps.Maximum;
 
 			// nur wenn Differenz im Horiz.-Rollbalken besteht Verwaltung ausführen
-			if (sav_Horz != newValue) {
+			if (sav_Horz != oldValue) {
 				BGlobals.HSProps.Value	=	sav_Horz;			// Aktualisierung ausführen 
 				Aktualisieren			=	true;
 			}
