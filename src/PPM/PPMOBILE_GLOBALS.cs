@@ -271,13 +271,13 @@ public class PPMOBILE_GLOBALS : PPM_TEXTE
             }
          // The dialog is refreshed only when the window is an MDI child of the theater and owns
          // that dialog.
-         TheaterPrj.ALMEZO_THEATER ppmKind = 
+         TheaterPrj.ALMEZO_THEATER Theater = 
                              Perpetuum_Mobile.MdiParent as TheaterPrj.ALMEZO_THEATER;
-         if ((ppmKind != null) &&
-             (ppmKind.TheaterGlobals.PPMobile_Dialog != null) &&
-             (ppmKind.TheaterGlobals.PPMobile_Dialog.Owner == Perpetuum_Mobile)) 
+         if ((Theater != null) &&
+             (Theater.TheaterGlobals.PPMobile_Dialog != null) &&
+             (Theater.TheaterGlobals.PPMobile_Dialog.Owner == Perpetuum_Mobile)) 
             {
-            ppmKind.TheaterGlobals.PPMobile_Dialog.Basis_Init (true, true);
+            Theater.TheaterGlobals.PPMobile_Dialog.Basis_Init (true, true);
             }
          }
       }
