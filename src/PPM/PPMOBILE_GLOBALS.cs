@@ -263,10 +263,10 @@ public class PPMOBILE_GLOBALS : PPM_TEXTE
          if ((BGlobals.BasisHauptMenue != null) &&
              (BGlobals.BasisKontextMenue != null)) 
             {
-            // The show-run entry in the context menu sits directly after the entries that have
+            // The show-run entry in both menus sits directly after the entries that have
             // texts, so its index equals the text count in dimension 1.
             anz = BASIS_MENUE_TEXTE.KontextMenueTexte.GetLength(1);
-            BGlobals.BasisHauptMenue.MenuItems[0].MenuItems[2].Checked = value;
+            BGlobals.BasisHauptMenue.MenuItems[0].MenuItems[anz].Checked = value;
             BGlobals.BasisKontextMenue.MenuItems[anz].Checked = value;
             }
          // The dialog is refreshed only when the window is an MDI child of the theater and owns
