@@ -102,9 +102,8 @@ namespace TheaterPrj
 		private void Menue_verbinden(Menu Menue)
 		{
 			foreach (MenuItem m in Menue.MenuItems) {
-				MenuItem Original	= m;
 				m.Select			+= new EventHandler(Menue_Select);
-				m.Popup				+= delegate(object sender, EventArgs e) { Menue_abgleichen(Original, (Menu)sender); };
+				m.Popup				+= delegate(object sender, EventArgs e) { Menue_abgleichen(m, (Menu)sender); };
 				Menue_verbinden(m);
 			}
 		}
